@@ -47,6 +47,23 @@ namespace BlazorIcons.Tests
         }
 
         [Fact]
+        public void FullShowsEachIconLightHasNot()
+        {
+            var cells = Render<Full>().FindAll(".bi-d-cell");
+
+            Assert.Equal(401, cells.Count);
+            Assert.Equal("BiOffice", cells[0].QuerySelector(".bi-title")!.TextContent);
+            Assert.DoesNotContain(cells, c => c.QuerySelector(".bi-title")!.TextContent == "BiHome");
+            foreach (var (name, iconName, glyph) in new[] { ("BiOffice", "office", "\uE903"), ("BiIE", "IE", "\uEADB") })
+            {
+                var cell = cells.Single(c => c.QuerySelector(".bi-title")!.TextContent == name);
+                Assert.Equal("IconName:" + iconName, cell.QuerySelector(".bi-icon-name")!.TextContent);
+                Assert.Equal("<" + name + " />", cell.QuerySelector("pre")!.TextContent);
+                Assert.Equal(glyph, cell.QuerySelector("i")!.TextContent);
+            }
+        }
+
+        [Fact]
         public void AppRoutesToLight()
         {
             Services.GetRequiredService<NavigationManager>().NavigateTo("light");
