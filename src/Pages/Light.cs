@@ -108,16 +108,16 @@ namespace BlazorIcons.Sample.Pages
             ("BiMail4", "mail4", typeof(BiMail4)),
         };
 
-        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
         {
             // Sequence numbers are fixed per source position, not per iteration, so the diff sees
             // repeated cells as the same frame shape; numbering them by index would defeat that
             // matching.
-            __builder.OpenElement(0, "div");
-            __builder.AddAttribute(1, "class", "container-fluid");
-            __builder.AddMarkupContent(2, "<h3>BlazorIcons.Light</h3>\r\n    ");
-            __builder.OpenElement(3, "div");
-            __builder.AddAttribute(4, "class", "row");
+            builder.OpenElement(0, "div");
+            builder.AddAttribute(1, "class", "container-fluid");
+            builder.AddMarkupContent(2, "<h3>BlazorIcons.Light</h3>\r\n    ");
+            builder.OpenElement(3, "div");
+            builder.AddAttribute(4, "class", "row");
             // Cells render in array order, so the order of Icons is the order of the grid; an
             // empty array yields just the heading and an empty row.
             for (var i = 0; i < Icons.Length; i++)
@@ -127,18 +127,18 @@ namespace BlazorIcons.Sample.Pages
                 // icons emit 2 separators.
                 if (i > 0)
                 {
-                    __builder.AddMarkupContent(5, "\r\n\r\n        ");
+                    builder.AddMarkupContent(5, "\r\n\r\n        ");
                 }
-                __builder.OpenComponent<BlazorIcons.Sample.Components.BiCell>(6);
-                __builder.AddAttribute(7, "Name", icon.Name);
+                builder.OpenComponent<BlazorIcons.Sample.Components.BiCell>(6);
+                builder.AddAttribute(7, "Name", icon.Name);
                 // The snippet is the display name wrapped as a self-closing tag, so "BiHome" shows
                 // as "<BiHome />"; Name must therefore match the component's tag name for the
                 // copied markup to work.
-                __builder.AddAttribute(8, "Code", "<" + icon.Name + " />");
-                __builder.AddAttribute(9, "IconName", icon.IconName);
+                builder.AddAttribute(8, "Code", "<" + icon.Name + " />");
+                builder.AddAttribute(9, "IconName", icon.IconName);
                 // The fragment runs when BiCell renders its child content, not here, which is why
                 // it reads from the captured icon.
-                __builder.AddAttribute(10, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)(childBuilder =>
+                builder.AddAttribute(10, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)(childBuilder =>
                 {
                     // Called with a runtime Type, so each cell builds its own icon component; the
                     // lambda captures the per-iteration local icon, not i, so every deferred
@@ -146,12 +146,12 @@ namespace BlazorIcons.Sample.Pages
                     childBuilder.OpenComponent(11, icon.Component);
                     childBuilder.CloseComponent();
                 }));
-                __builder.CloseComponent();
+                builder.CloseComponent();
             }
             // Closes the row first, then the outer container; the two closes must mirror the two
             // opens or the tree is unbalanced.
-            __builder.CloseElement();
-            __builder.CloseElement();
+            builder.CloseElement();
+            builder.CloseElement();
         }
     }
 }
